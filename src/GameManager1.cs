@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GameManager1 : MonoBehaviour
+{
+    public static bool isSoundMute;
+    public static bool isMusicMute;
+}
