@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine: only the members this project calls.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
